@@ -535,6 +535,7 @@ namespace ZeroDomains
 			this.CListBox1.CheckOnClick = true;
 			this.CListBox1.ContextMenuStrip = this.ContextMenuStrip2;
 			this.CListBox1.FormattingEnabled = true;
+			this.CListBox1.IntegralHeight = false;
 			this.CListBox1.Location = new System.Drawing.Point(10, 20);
 			this.CListBox1.Name = "CListBox1";
 			this.CListBox1.Size = new System.Drawing.Size(270, 286);
@@ -634,7 +635,7 @@ namespace ZeroDomains
 			// CheckBoxV1
 			//
 			this.CheckBoxV1.AutoSize = true;
-			this.CheckBoxV1.Location = new System.Drawing.Point(400, 58);
+			this.CheckBoxV1.Location = new System.Drawing.Point(410, 58);
 			this.CheckBoxV1.Name = "CheckBoxV1";
 			this.CheckBoxV1.Size = new System.Drawing.Size(32, 17);
 			this.CheckBoxV1.TabIndex = 6;
@@ -644,7 +645,7 @@ namespace ZeroDomains
 			// CheckBoxV2
 			//
 			this.CheckBoxV2.AutoSize = true;
-			this.CheckBoxV2.Location = new System.Drawing.Point(445, 58);
+			this.CheckBoxV2.Location = new System.Drawing.Point(455, 58);
 			this.CheckBoxV2.Name = "CheckBoxV2";
 			this.CheckBoxV2.Size = new System.Drawing.Size(32, 17);
 			this.CheckBoxV2.TabIndex = 7;
@@ -654,7 +655,7 @@ namespace ZeroDomains
 			// CheckBoxV3
 			//
 			this.CheckBoxV3.AutoSize = true;
-			this.CheckBoxV3.Location = new System.Drawing.Point(490, 58);
+			this.CheckBoxV3.Location = new System.Drawing.Point(500, 58);
 			this.CheckBoxV3.Name = "CheckBoxV3";
 			this.CheckBoxV3.Size = new System.Drawing.Size(32, 17);
 			this.CheckBoxV3.TabIndex = 8;
@@ -664,7 +665,7 @@ namespace ZeroDomains
 			// CheckBoxV4
 			//
 			this.CheckBoxV4.AutoSize = true;
-			this.CheckBoxV4.Location = new System.Drawing.Point(535, 58);
+			this.CheckBoxV4.Location = new System.Drawing.Point(545, 58);
 			this.CheckBoxV4.Name = "CheckBoxV4";
 			this.CheckBoxV4.Size = new System.Drawing.Size(32, 17);
 			this.CheckBoxV4.TabIndex = 9;
@@ -674,7 +675,7 @@ namespace ZeroDomains
 			// CheckBoxV5
 			//
 			this.CheckBoxV5.AutoSize = true;
-			this.CheckBoxV5.Location = new System.Drawing.Point(580, 58);
+			this.CheckBoxV5.Location = new System.Drawing.Point(590, 58);
 			this.CheckBoxV5.Name = "CheckBoxV5";
 			this.CheckBoxV5.Size = new System.Drawing.Size(32, 17);
 			this.CheckBoxV5.TabIndex = 10;
