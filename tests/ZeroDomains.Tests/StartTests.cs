@@ -1,0 +1,49 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Xml;
+using Xunit;
+
+namespace ZeroDomains.Tests
+{
+	public class StartTests
+	{
+		[Fact]
+		public void TheProgramStartsAndEndsAtTheTrialCheck()
+		{
+			string config = Path.Combine(Path.GetTempPath(), "zerodomains-start-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(config);
+			ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + typeof(Form1).Assembly.Location + "\"");
+			start.UseShellExecute = false;
+			start.EnvironmentVariables["MONO_IOMAP"] = "all";
+			start.EnvironmentVariables["XDG_CONFIG_HOME"] = config;
+			using (Process process = Process.Start(start))
+			{
+				Assert.True(process.WaitForExit(60000), "the program did not end by itself");
+				Assert.Equal(0, process.ExitCode);
+			}
+			// It ended before Form1_Load made its settings folder.
+			Assert.Empty(Directory.GetFileSystemEntries(config));
+		}
+
+		[Fact]
+		public void BehindTheCheckTheSettingsFileIsMadeWithDefaultsAndThenKept()
+		{
+			Form1 form = App.NewForm1();
+			Assert.Equal("360", B02_Read.set0a);
+			Assert.Equal("240", B02_Read.set0b);
+			Assert.Equal("0", B02_Read.set008);
+			Assert.Equal("500", B02_Read.set011);
+			Assert.Equal("", B02_Read.set012);
+			Assert.Equal(form.Height.ToString(), App.Setting("WinHeight"));
+
+			XmlDocument xmlDocument = new XmlDocument();
+			xmlDocument.Load(form.settingsxml0);
+			xmlDocument.SelectSingleNode("Data/Set8").InnerText = "1";
+			xmlDocument.Save(form.settingsxml0);
+			B01_Settings.CreateSettings();
+			B02_Read.ReadSettings();
+			Assert.Equal("1", B02_Read.set008);
+		}
+	}
+}
