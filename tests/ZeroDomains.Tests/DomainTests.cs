@@ -36,18 +36,18 @@ namespace ZeroDomains.Tests
 			form.NameBoxF1.Text = "";
 			App.Call(form, "GoT1_Tick");
 			Assert.False(form.GoButton1.Enabled);
-			Assert.False(form.ToolStripStatusLabel1.Available);
+			Assert.False(form.ToolStripStatusLabel1.Visible);
 
 			form.NameBoxF1.Text = "ex@mple";
 			App.Call(form, "GoT1_Tick");
 			Assert.False(form.GoButton1.Enabled);
-			Assert.True(form.ToolStripStatusLabel1.Available);
+			Assert.True(form.ToolStripStatusLabel1.Visible);
 
 			form.NameBoxF1.Text = "example";
 			form.CListBox1.SetItemChecked(0, false);
 			App.Call(form, "GoT1_Tick");
 			Assert.False(form.GoButton1.Enabled);
-			Assert.False(form.ToolStripStatusLabel1.Available);
+			Assert.False(form.ToolStripStatusLabel1.Visible);
 		}
 
 		[Fact]
