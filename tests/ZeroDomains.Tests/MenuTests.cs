@@ -79,23 +79,23 @@ namespace ZeroDomains.Tests
 			form.NameBoxF1.Focus();
 			form.NameBoxF1.Text = "abc";
 			form.NameBoxF1.Text = "abcd";
-			App.Pump(300);
+			App.Pump(500);
 			Assert.False(form.RedoToolStripMenuItem.Enabled);
 			form.UndoToolStripMenuItem.PerformClick();
 			Assert.Equal("abc", form.NameBoxF1.Text);
 			Assert.Equal("co", form.AddBoxF1.Text);
-			App.Pump(300);
+			App.Pump(500);
 			form.RedoToolStripMenuItem1.PerformClick();
 			Assert.Equal("abcd", form.NameBoxF1.Text);
 
-			App.Pump(300);
+			App.Pump(500);
 			Assert.False(form.CopyToolStripMenuItem.Enabled);
 			form.SelectAllToolStripMenuItem.PerformClick();
-			App.Pump(300);
+			App.Pump(500);
 			form.CopyToolStripMenuItem1.PerformClick();
 			form.AddBoxF1.Focus();
 			form.AddBoxF1.SelectAll();
-			App.Pump(300);
+			App.Pump(500);
 			form.PasteToolStripMenuItem.PerformClick();
 			Assert.Equal("abcd", form.AddBoxF1.Text);
 			form.UndoToolStripMenuItem1.PerformClick();
