@@ -945,8 +945,6 @@ namespace ZeroDomains
 			this.Name = "Form1";
 			this.Opacity = 0D;
 			this.Text = "ZeroDomains";
-			this.ToolTip1.SetToolTip(this.GoButton1, "Check whether the domains are registered");
-			this.ToolTip1.SetToolTip(this.WhoButton1, "Find the whois server of the selected registered domain");
 			this.MenuStrip1.ResumeLayout(false);
 			this.MenuStrip1.PerformLayout();
 			this.ContextMenuStrip1.ResumeLayout(false);

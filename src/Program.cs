@@ -8,7 +8,6 @@ namespace ZeroDomains
 		[STAThread]
 		private static void Main()
 		{
-			Application.EnableVisualStyles();
 			Application.Run(My.MyProject.Forms.Form1);
 		}
 	}
