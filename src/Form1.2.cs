@@ -54,6 +54,7 @@ namespace ZeroDomains
                 node.InnerText = sData.Substring(0, sData.Length - 1);
                 // save the config back to disk
                 XDoc.Save(settingsxml0);
+                B02_Read.ReadSettings();
 
                 Label4.Visible = true;
                 TSavedT1.Enabled = true;

@@ -105,7 +105,6 @@ namespace ZeroDomains.Tests
 			Assert.False(form.Label4.Visible);
 
 			form.CListBox1.Items.Clear();
-			B02_Read.ReadSettings();
 			App.Call(form, "MenuItems1_Tick");
 			Assert.True(form.LoadTLDsToolStripMenuItem.Enabled);
 			form.LoadTLDsToolStripMenuItem.PerformClick();
