@@ -440,6 +440,10 @@ namespace ZeroDomains
         private void SeeRecordToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string dname;
+            if (ListView1.SelectedItems.Count < 1)
+            {
+                return;
+            }
             int item = ListView1.SelectedItems[0].Index;
             dname = ListView1.Items[item].SubItems[0].Text;
 

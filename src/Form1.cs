@@ -684,6 +684,10 @@ namespace ZeroDomains
 		public void DeleteTLDs()
 		{
 			int selectedIndex = CListBox1.SelectedIndex;
+			if (selectedIndex < 0)
+			{
+				return;
+			}
 			string text = Conversions.ToString(CListBox1.Items[selectedIndex]);
 			if (Operators.CompareString(B02_Read.set005, "1", false) != 0)
 			{

@@ -83,6 +83,10 @@ namespace ZeroDomains.Tests
 			Assert.True(form.SeeRecordToolStripMenuItem.Enabled);
 			Assert.Equal(new[] { "Accessing the web" },
 				App.Answer(DialogResult.No, () => form.SeeRecordToolStripMenuItem.PerformClick()));
+
+			// Still enabled until MenuItems1 ticks again, with no item selected.
+			form.ListView1.Items[0].Selected = false;
+			Assert.Empty(App.Answer(DialogResult.No, () => form.SeeRecordToolStripMenuItem.PerformClick()));
 		}
 	}
 }

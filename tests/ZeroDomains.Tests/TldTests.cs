@@ -75,6 +75,10 @@ namespace ZeroDomains.Tests
 			Assert.Equal(new[] { "com", "net" }, Tlds(form));
 			App.Answer(DialogResult.Yes, () => form.DeleteTLDsToolStripMenuItem.PerformClick());
 			Assert.Equal(new[] { "net" }, Tlds(form));
+
+			// Delete is still enabled until MenuItems1 ticks again, and no TLD is selected now.
+			Assert.Empty(App.Answer(DialogResult.Yes, () => form.DeleteTLDsToolStripMenuItem.PerformClick()));
+			Assert.Equal(new[] { "net" }, Tlds(form));
 		}
 
 		[Fact]
