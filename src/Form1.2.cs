@@ -210,6 +210,7 @@ namespace ZeroDomains
                     if (bConnected == false)
                     {
                         Interaction.MsgBox(AppTitle + " must now stop seeking the availability of domains because it can no longer detect a network connection.", MsgBoxStyle.OkOnly);
+                        Cursor = Cursors.Default;
                         return;
                     }
                     else
@@ -239,6 +240,7 @@ namespace ZeroDomains
                         if (bConnected == false)
                         {
                             Interaction.MsgBox(AppTitle + " must now stop seeking the availability of domains because it can no longer detect a network connection.", MsgBoxStyle.OkOnly);
+                            Cursor = Cursors.Default;
                             return;
                         }
                         else
@@ -269,6 +271,7 @@ namespace ZeroDomains
                         if (bConnected == false)
                         {
                             Interaction.MsgBox(AppTitle + " must now stop seeking the availability of domains because it can no longer detect a network connection.", MsgBoxStyle.OkOnly);
+                            Cursor = Cursors.Default;
                             return;
                         }
                         else
@@ -299,6 +302,7 @@ namespace ZeroDomains
                         if (bConnected == false)
                         {
                             Interaction.MsgBox(AppTitle + " must now stop seeking the availability of domains because it can no longer detect a network connection.", MsgBoxStyle.OkOnly);
+                            Cursor = Cursors.Default;
                             return;
                         }
                         else
@@ -329,6 +333,7 @@ namespace ZeroDomains
                         if (bConnected == false)
                         {
                             Interaction.MsgBox(AppTitle + " must now stop seeking the availability of domains because it can no longer detect a network connection.", MsgBoxStyle.OkOnly);
+                            Cursor = Cursors.Default;
                             return;
                         }
                         else
@@ -359,6 +364,7 @@ namespace ZeroDomains
                         if (bConnected == false)
                         {
                             Interaction.MsgBox(AppTitle + " must now stop seeking the availability of domains because it can no longer detect a network connection.", MsgBoxStyle.OkOnly);
+                            Cursor = Cursors.Default;
                             return;
                         }
                         else
