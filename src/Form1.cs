@@ -129,9 +129,9 @@ namespace ZeroDomains
 
 		private void AboutMyAppToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			My.MyProject.Forms.Startup1.ShowDialog();
 			My.MyProject.Forms.Startup1.Top = checked(Top + 100);
 			My.MyProject.Forms.Startup1.Left = checked((int)Math.Round(Left + (Width - (My.MyProject.Forms.Startup1.Width)) / 2.0));
+			My.MyProject.Forms.Startup1.ShowDialog();
 		}
 
 		private void CutToolStripMenuItem_Click(object sender, EventArgs e)

@@ -80,7 +80,7 @@ namespace ZeroDomains
 			this.MinimizeBox = false;
 			this.Name = "Startup1";
 			this.ShowInTaskbar = false;
-			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+			this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
 			this.Load += new System.EventHandler(this.Startup1_Load);
 			this.ResumeLayout(false);
 		}
