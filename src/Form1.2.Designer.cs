@@ -889,6 +889,7 @@ namespace ZeroDomains
 			if (Process.GetProcessesByName(Process.GetCurrentProcess().ProcessName).Length > 1)
 			{
 				Application.Exit();
+				return;
 			}
 			DateTime dateTime = new DateTime(1980, 1, 1, 0, 0, 0);
 			DateTime now = DateTime.Now;
