@@ -472,8 +472,8 @@ namespace ZeroDomains
             System.Net.WebRequest objWebrequest;
             objWebrequest = System.Net.WebRequest.Create("http://www.iana.org/cgi-bin/whois?q=" + domain);
             WebProxy prox = new WebProxy("http://www.iana.org/cgi-bin/whois?q=" + domain, true);
-            System.Net.HttpWebResponse objResponse = (System.Net.HttpWebResponse)objWebrequest.GetResponse();
             objWebrequest.Timeout = 1000;
+            System.Net.HttpWebResponse objResponse = (System.Net.HttpWebResponse)objWebrequest.GetResponse();
             try
             {
                 //GETS a steam of data to the internet this contains the HTML or file returned
@@ -488,6 +488,7 @@ namespace ZeroDomains
 
             catch (Exception ex)
             {
+                objResponse.Close();
                 return null;
             }
         }
