@@ -234,7 +234,7 @@ namespace ZeroDomains
 		{
 			if (ActiveControl is TextBox)
 			{
-				if (((TextBox)ActiveControl).SelectionLength > 1)
+				if (((TextBox)ActiveControl).SelectionLength >= 1)
 				{
 					CopyToolStripMenuItem.Enabled = true;
 					CopyToolStripMenuItem1.Enabled = true;
@@ -287,7 +287,7 @@ namespace ZeroDomains
 			}
 			else if (ActiveControl is RichTextBox)
 			{
-				if (((RichTextBox)ActiveControl).SelectionLength > 1)
+				if (((RichTextBox)ActiveControl).SelectionLength >= 1)
 				{
 					CopyToolStripMenuItem.Enabled = true;
 					CopyToolStripMenuItem1.Enabled = true;
