@@ -440,6 +440,7 @@ namespace ZeroDomains
             {
                 Cursor = Cursors.Default;
                 Label3.Visible = false;
+                Interaction.MsgBox("An error has occurred seeking the whois server.", MsgBoxStyle.OkOnly);
             }
         }
 
