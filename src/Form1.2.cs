@@ -51,7 +51,7 @@ namespace ZeroDomains
                 // hook into the sample node
                 System.Xml.XmlNode node = XDoc.SelectSingleNode("Data/Set12");
                 // update the value in the config
-                node.InnerText = sData.Substring(0, sData.Length - 1);
+                node.InnerText = sData.Substring(0, Math.Max(sData.Length - 1, 0));
                 // save the config back to disk
                 XDoc.Save(settingsxml0);
                 B02_Read.ReadSettings();

@@ -879,7 +879,7 @@ namespace ZeroDomains
 						break;
 					}
 					XmlNode xmlNode = xmlDocument.SelectSingleNode("Data/Set12");
-					xmlNode.InnerText = Strings.Left(text, Strings.Len(text) - 1);
+					xmlNode.InnerText = Strings.Left(text, Math.Max(Strings.Len(text) - 1, 0));
 					xmlDocument.Save(settingsxml0);
 				}
 			}
