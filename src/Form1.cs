@@ -886,6 +886,7 @@ namespace ZeroDomains
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
+				Interaction.MsgBox("An error has occurred saving application's file", MsgBoxStyle.OkOnly, null);
 				ProjectData.ClearProjectError();
 			}
 		}
