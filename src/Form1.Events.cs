@@ -913,28 +913,28 @@ namespace ZeroDomains
 			{
 				ZeroDomains.My.MyProject.Computer.FileSystem.CreateDirectory(fullPath2);
 			}
-			B01_Settings.CreateSettings();
+			SettingsFile.CreateSettings();
 			Text = AppTitle;
-			B02_Read.ReadSettings();
-			base.Left = Conversions.ToInteger(B02_Read.set0a);
-			base.Top = Conversions.ToInteger(B02_Read.set0b);
+			Settings.ReadSettings();
+			base.Left = Conversions.ToInteger(Settings.WinLeft);
+			base.Top = Conversions.ToInteger(Settings.WinTop);
 			GroupBox1.Height = Height - 118;
 			CListBox1.Height = Height - 254;
 			ListView1.Width = Width - 331;
 			ListView1.Height = Height - 178;
-			if (Operators.CompareString(B02_Read.set008, "1", TextCompare: false) == 0)
+			if (Operators.CompareString(Settings.LoadTLDsAtStart, "1", TextCompare: false) == 0)
 			{
 				LoadTLDs();
 			}
-			if (Operators.CompareString(B02_Read.set011, "", TextCompare: false) == 0 | (Operators.CompareString(Strings.Left(B02_Read.set011, 1), "0", TextCompare: false) == 0))
+			if (Operators.CompareString(Settings.DnsTimeout, "", TextCompare: false) == 0 | (Operators.CompareString(Strings.Left(Settings.DnsTimeout, 1), "0", TextCompare: false) == 0))
 			{
 				timeout = 500;
 			}
-			else if (StringModule1.IsInteger(B02_Read.set011))
+			else if (StringModule1.IsInteger(Settings.DnsTimeout))
 			{
-				if (Conversions.ToInteger(B02_Read.set011) >= 100 & Conversions.ToInteger(B02_Read.set011) <= 1000)
+				if (Conversions.ToInteger(Settings.DnsTimeout) >= 100 & Conversions.ToInteger(Settings.DnsTimeout) <= 1000)
 				{
-					timeout = Conversions.ToInteger(B02_Read.set011);
+					timeout = Conversions.ToInteger(Settings.DnsTimeout);
 				}
 				else
 				{
@@ -958,7 +958,7 @@ namespace ZeroDomains
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
 		private void Form1_FormClosed(object sender, FormClosedEventArgs e)
 		{
-			if (Operators.CompareString(B02_Read.set007, "1", TextCompare: false) == 0)
+			if (Operators.CompareString(Settings.SaveTLDsOnClosing, "1", TextCompare: false) == 0)
 			{
 				SaveTLDs();
 			}

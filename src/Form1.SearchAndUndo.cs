@@ -54,7 +54,7 @@ namespace ZeroDomains
                 node.InnerText = sData.Substring(0, Math.Max(sData.Length - 1, 0));
                 // save the config back to disk
                 XDoc.Save(settingsxml0);
-                B02_Read.ReadSettings();
+                Settings.ReadSettings();
 
                 Label4.Visible = true;
                 TSavedT1.Enabled = true;
@@ -454,7 +454,7 @@ namespace ZeroDomains
             int item = ListView1.SelectedItems[0].Index;
             dname = ListView1.Items[item].SubItems[0].Text;
 
-            if (B02_Read.set001.CompareTo("1") == 0)
+            if (Settings.OpenWebPagesWithoutAsking.CompareTo("1") == 0)
             {
                 System.Diagnostics.Process.Start("http://www.whois.net/whois/" +
                           dname);

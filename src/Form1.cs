@@ -40,7 +40,7 @@ namespace ZeroDomains
 
 		private void MyAppsWebsiteToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			if (Operators.CompareString(B02_Read.set001, "1", false) == 0)
+			if (Operators.CompareString(Settings.OpenWebPagesWithoutAsking, "1", false) == 0)
 			{
 				System.Diagnostics.Process.Start("http://www.developer.example/zerodomains.php");
 			}
@@ -52,7 +52,7 @@ namespace ZeroDomains
 
 		private void UsersGuideToolStripMenuItem_Click_1(object sender, EventArgs e)
 		{
-			if (Operators.CompareString(B02_Read.set001, "1", false) == 0)
+			if (Operators.CompareString(Settings.OpenWebPagesWithoutAsking, "1", false) == 0)
 			{
 				System.Diagnostics.Process.Start("http://www.developer.example/zerodomains/usersguide.php");
 			}
@@ -64,7 +64,7 @@ namespace ZeroDomains
 
 		private void VersionHistoryToolStripMenuItem_Click_1(object sender, EventArgs e)
 		{
-			if (Operators.CompareString(B02_Read.set001, "1", false) == 0)
+			if (Operators.CompareString(Settings.OpenWebPagesWithoutAsking, "1", false) == 0)
 			{
 				System.Diagnostics.Process.Start("http://www.developer.example/zerodomains.php#history");
 			}
@@ -76,7 +76,7 @@ namespace ZeroDomains
 
 		private void SupportToolStripMenuItem_Click_1(object sender, EventArgs e)
 		{
-			if (Operators.CompareString(B02_Read.set001, "1", false) == 0)
+			if (Operators.CompareString(Settings.OpenWebPagesWithoutAsking, "1", false) == 0)
 			{
 				System.Diagnostics.Process.Start("http://support.developer.example/?p=2559");
 			}
@@ -373,7 +373,7 @@ namespace ZeroDomains
 			{
 				SaveTLDsToolStripMenuItem.Enabled = false;
 			}
-			if (Operators.CompareString(B02_Read.set012, "", false) == 0 | Operators.CompareString(B02_Read.set012, "0", false) == 0)
+			if (Operators.CompareString(Settings.SavedTLDs, "", false) == 0 | Operators.CompareString(Settings.SavedTLDs, "0", false) == 0)
 			{
 				LoadTLDsToolStripMenuItem.Enabled = false;
 			}
@@ -689,7 +689,7 @@ namespace ZeroDomains
 				return;
 			}
 			string text = Conversions.ToString(CListBox1.Items[selectedIndex]);
-			if (Operators.CompareString(B02_Read.set005, "1", false) != 0)
+			if (Operators.CompareString(Settings.DeleteTLDWithoutAsking, "1", false) != 0)
 			{
 				if (MessageBox.Show("Are you sure you want to delete this top-level domain (" + text + ")?", "Confirm deletion", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
 				{
@@ -712,7 +712,7 @@ namespace ZeroDomains
 		public void ClearTLDs()
 		{
 			bool flag = false;
-			if (Operators.CompareString(B02_Read.set006, "1", false) == 0)
+			if (Operators.CompareString(Settings.ClearTLDsWithoutAsking, "1", false) == 0)
 			{
 				flag = true;
 			}
@@ -795,20 +795,20 @@ namespace ZeroDomains
 
 		public void LoadTLDs()
 		{
-			B02_Read.ReadSettings();
-			if (!(Operators.CompareString(B02_Read.set012, "", false) == 0) && !(Operators.CompareString(B02_Read.set012, "0", false) == 0))
+			Settings.ReadSettings();
+			if (!(Operators.CompareString(Settings.SavedTLDs, "", false) == 0) && !(Operators.CompareString(Settings.SavedTLDs, "0", false) == 0))
 			{
 				CListBox1.Items.Clear();
 				checked
 				{
 					int num2 = 1;
-					int num3 = Conversions.ToInteger(StringModule1.CountFields(B02_Read.set012, ","));
+					int num3 = Conversions.ToInteger(StringModule1.CountFields(Settings.SavedTLDs, ","));
 					int num4 = num2;
 					while (true)
 					{
 						if (num4 <= num3)
 						{
-							CListBox1.Items.Add((object)StringModule1.NthField(B02_Read.set012, ",", num4));
+							CListBox1.Items.Add((object)StringModule1.NthField(Settings.SavedTLDs, ",", num4));
 							if (num4 == num3)
 							{
 								break;
@@ -824,20 +824,20 @@ namespace ZeroDomains
 
 		private void LoadTLDsToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			B02_Read.ReadSettings();
-			if (!(Operators.CompareString(B02_Read.set012, "", false) == 0) && !(Operators.CompareString(B02_Read.set012, "0", false) == 0))
+			Settings.ReadSettings();
+			if (!(Operators.CompareString(Settings.SavedTLDs, "", false) == 0) && !(Operators.CompareString(Settings.SavedTLDs, "0", false) == 0))
 			{
 				CListBox1.Items.Clear();
 				checked
 				{
 					int num2 = 1;
-					int num3 = Conversions.ToInteger(StringModule1.CountFields(B02_Read.set012, ","));
+					int num3 = Conversions.ToInteger(StringModule1.CountFields(Settings.SavedTLDs, ","));
 					int num4 = num2;
 					while (true)
 					{
 						if (num4 <= num3)
 						{
-							CListBox1.Items.Add((object)StringModule1.NthField(B02_Read.set012, ",", num4));
+							CListBox1.Items.Add((object)StringModule1.NthField(Settings.SavedTLDs, ",", num4));
 							if (num4 == num3)
 							{
 								break;

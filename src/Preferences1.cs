@@ -9,13 +9,13 @@ namespace ZeroDomains
 	{
 		private void Preferences1_Load(object sender, EventArgs e)
 		{
-			B02_Read.ReadSettings();
-			CheckBox1.Checked = Operators.CompareString(B02_Read.set001, "1", false) == 0;
-			CheckBox2.Checked = Operators.CompareString(B02_Read.set005, "1", false) == 0;
-			CheckBox3.Checked = Operators.CompareString(B02_Read.set006, "1", false) == 0;
-			CheckBox4.Checked = Operators.CompareString(B02_Read.set007, "1", false) == 0;
-			CheckBox5.Checked = Operators.CompareString(B02_Read.set008, "1", false) == 0;
-			TextBox1.Text = B02_Read.set011;
+			Settings.ReadSettings();
+			CheckBox1.Checked = Operators.CompareString(Settings.OpenWebPagesWithoutAsking, "1", false) == 0;
+			CheckBox2.Checked = Operators.CompareString(Settings.DeleteTLDWithoutAsking, "1", false) == 0;
+			CheckBox3.Checked = Operators.CompareString(Settings.ClearTLDsWithoutAsking, "1", false) == 0;
+			CheckBox4.Checked = Operators.CompareString(Settings.SaveTLDsOnClosing, "1", false) == 0;
+			CheckBox5.Checked = Operators.CompareString(Settings.LoadTLDsAtStart, "1", false) == 0;
+			TextBox1.Text = Settings.DnsTimeout;
 		}
 
 		private void OKButton1_Click(object sender, EventArgs e)
@@ -30,7 +30,7 @@ namespace ZeroDomains
 			xmlDocument.SelectSingleNode("Data/Set8").InnerText = CheckBox5.Checked ? "1" : "0";
 			xmlDocument.SelectSingleNode("Data/Set11").InnerText = TextBox1.Text;
 			xmlDocument.Save(My.MyProject.Forms.Form1.settingsxml0);
-			B02_Read.ReadSettings();
+			Settings.ReadSettings();
 			Close();
 		}
 

@@ -37,8 +37,8 @@ namespace ZeroDomains.Tests
 			string folder = Path.Combine(Config, form.CompanyFolder, form.AppFolder);
 			Directory.CreateDirectory(folder);
 			File.Delete(Path.Combine(folder, "settings.xml"));
-			B01_Settings.CreateSettings();
-			B02_Read.ReadSettings();
+			SettingsFile.CreateSettings();
+			Settings.ReadSettings();
 			form.Show();
 			return form;
 		}

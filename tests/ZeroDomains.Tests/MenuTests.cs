@@ -47,7 +47,7 @@ namespace ZeroDomains.Tests
 			preferences.OKButton1.PerformClick();
 			Assert.Equal("1", App.Setting("Set5"));
 			Assert.Equal("300", App.Setting("Set11"));
-			Assert.Equal("1", B02_Read.set005);
+			Assert.Equal("1", Settings.DeleteTLDWithoutAsking);
 			Assert.True(form.Enabled);
 		}
 

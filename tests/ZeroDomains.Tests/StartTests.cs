@@ -30,20 +30,20 @@ namespace ZeroDomains.Tests
 		public void BehindTheCheckTheSettingsFileIsMadeWithDefaultsAndThenKept()
 		{
 			Form1 form = App.NewForm1();
-			Assert.Equal("360", B02_Read.set0a);
-			Assert.Equal("240", B02_Read.set0b);
-			Assert.Equal("0", B02_Read.set008);
-			Assert.Equal("500", B02_Read.set011);
-			Assert.Equal("", B02_Read.set012);
+			Assert.Equal("360", Settings.WinLeft);
+			Assert.Equal("240", Settings.WinTop);
+			Assert.Equal("0", Settings.LoadTLDsAtStart);
+			Assert.Equal("500", Settings.DnsTimeout);
+			Assert.Equal("", Settings.SavedTLDs);
 			Assert.Equal(form.Height.ToString(), App.Setting("WinHeight"));
 
 			XmlDocument xmlDocument = new XmlDocument();
 			xmlDocument.Load(form.settingsxml0);
 			xmlDocument.SelectSingleNode("Data/Set8").InnerText = "1";
 			xmlDocument.Save(form.settingsxml0);
-			B01_Settings.CreateSettings();
-			B02_Read.ReadSettings();
-			Assert.Equal("1", B02_Read.set008);
+			SettingsFile.CreateSettings();
+			Settings.ReadSettings();
+			Assert.Equal("1", Settings.LoadTLDsAtStart);
 		}
 	}
 }

@@ -53,8 +53,8 @@ namespace ZeroDomains.Tests
 		{
 			Form1 form = App.NewForm1();
 			form.CListBox1.Items.AddRange(new object[] { "com", "net", "org" });
-			B02_Read.set005 = "1";
-			B02_Read.set006 = "1";
+			Settings.DeleteTLDWithoutAsking = "1";
+			Settings.ClearTLDsWithoutAsking = "1";
 			form.CListBox1.SelectedIndex = 1;
 			App.Call(form, "MenuItems1_Tick");
 			Assert.Empty(App.Answer(DialogResult.No, () => form.DeleteTLDsToolStripMenuItem.PerformClick()));

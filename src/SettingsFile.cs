@@ -5,7 +5,7 @@ using System.Xml;
 namespace ZeroDomains
 {
 	// Makes the settings file, with its defaults, in the folder that Form1_Load makes.
-	internal static class B01_Settings
+	internal static class SettingsFile
 	{
 		public static void CreateSettings()
 		{
