@@ -946,7 +946,7 @@ namespace ZeroDomains
 				timeout = 500;
 			}
 			AutoCompelete1();
-			((TextBox)AddBoxF1).AutoCompleteCustomSource = AutoCollectionT1;
+			AddBoxF1.AutoCompleteCustomSource = AutoCollectionT1;
 			NewToolStripMenuItem.Enabled = false;
 			SaveToolStripMenuItem.Enabled = false;
 			SaveAsToolStripMenuItem.Enabled = false;
@@ -966,7 +966,7 @@ namespace ZeroDomains
 			int num = 100;
 			do
 			{
-				Opacity = (double)num / 100.0;
+				Opacity = num / 100.0;
 				Refresh();
 				System.Threading.Thread.Sleep(5);
 				num += -5;

@@ -41,11 +41,9 @@ namespace ZeroDomains
                 XDoc.Load(settingsxml0);
 
                 string sData = "";
-                int iloopT = 0;
-                foreach (int iloopT1 in Enumerable.Range(0, CListBox1.Items.Count))
+                foreach (int iloopT in Enumerable.Range(0, CListBox1.Items.Count))
                 {
                     sData += CListBox1.Items[iloopT] + ",";
-                    ++iloopT;
                 }
 
                 // hook into the sample node
@@ -90,13 +88,12 @@ namespace ZeroDomains
                 }
                 else
                 {
-                    return IPAddress.Parse("0.0.0.0");
+                    return IPAddress.Any;
                 }
             }
             catch
             {
-                IPAddress result = IPAddress.Parse("0.0.0.0");
-                return result;
+                return IPAddress.Any;
             }
         }
         private delegate IPHostEntry GetHostEntryHandler(string ip);
@@ -114,14 +111,12 @@ namespace ZeroDomains
             }
 
             int iTLDAcceptable = 0;
-            int iloopT1 = 0;
-            foreach (int iloopT2 in Enumerable.Range(0, CListBox1.Items.Count))
+            foreach (int iloopT1 in Enumerable.Range(0, CListBox1.Items.Count))
             {
                 if (CListBox1.GetItemChecked(iloopT1))
                 {
                     iTLDAcceptable += 1;
                 }
-                ++iloopT1;
             }
             if (iTLDAcceptable >= 1)
             {
@@ -417,11 +412,11 @@ namespace ZeroDomains
                 findFlag = 0;
                 foreach (int loopT2 in Enumerable.Range(0, ListBox4.Items.Count))
                 {
-                    test = ((string)(ListBox4.Items[loopT2]));
+                    test = (string)ListBox4.Items[loopT2];
                     if (test.Contains("refer:"))
                     {
-                        linez = (test.Replace("refer:", "").Replace(" ", ""));
-                        WhoBoxF1.Text = (linez);
+                        linez = test.Replace("refer:", "").Replace(" ", "");
+                        WhoBoxF1.Text = linez;
                         Cursor = Cursors.Default;
                         Label3.Visible = false;
                         findFlag += 1;

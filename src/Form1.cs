@@ -97,9 +97,9 @@ namespace ZeroDomains
 				if (Operators.CompareString(FormPLBox1.Text, "", false) == 0 | Operators.CompareString(FormPTBox1.Text, "", false) == 0)
 				{
 					My.MyProject.Forms.Preferences1.Top = Top;
-					if (Width >= (My.MyProject.Forms.Preferences1.Width))
+					if (Width >= My.MyProject.Forms.Preferences1.Width)
 					{
-						My.MyProject.Forms.Preferences1.Left = checked((int)Math.Round(Left + (Width - (My.MyProject.Forms.Preferences1.Width)) / 2.0));
+						My.MyProject.Forms.Preferences1.Left = checked((int)Math.Round(Left + (Width - My.MyProject.Forms.Preferences1.Width) / 2.0));
 					}
 					else
 					{
@@ -130,7 +130,7 @@ namespace ZeroDomains
 		private void AboutMyAppToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			My.MyProject.Forms.Startup1.Top = checked(Top + 100);
-			My.MyProject.Forms.Startup1.Left = checked((int)Math.Round(Left + (Width - (My.MyProject.Forms.Startup1.Width)) / 2.0));
+			My.MyProject.Forms.Startup1.Left = checked((int)Math.Round(Left + (Width - My.MyProject.Forms.Startup1.Width) / 2.0));
 			My.MyProject.Forms.Startup1.ShowDialog();
 		}
 
@@ -421,9 +421,9 @@ namespace ZeroDomains
 				if (Operators.CompareString(FormPLBox1.Text, "", false) == 0 | Operators.CompareString(FormPTBox1.Text, "", false) == 0)
 				{
 					My.MyProject.Forms.Preferences1.Top = Top;
-					if (Width >= (My.MyProject.Forms.Preferences1.Width))
+					if (Width >= My.MyProject.Forms.Preferences1.Width)
 					{
-						My.MyProject.Forms.Preferences1.Left = checked((int)Math.Round(Left + (Width - (My.MyProject.Forms.Preferences1.Width)) / 2.0));
+						My.MyProject.Forms.Preferences1.Left = checked((int)Math.Round(Left + (Width - My.MyProject.Forms.Preferences1.Width) / 2.0));
 					}
 					else
 					{
@@ -501,7 +501,7 @@ namespace ZeroDomains
 			int num = 0;
 			checked
 			{
-				string text = ((TextBox)AddBoxF1).Text;
+				string text = AddBoxF1.Text;
 				int num2;
 				int num3 = 0;
 				int num4 = 0;
@@ -658,16 +658,16 @@ namespace ZeroDomains
 
 		private void AddButton1_Click(object sender, EventArgs e)
 		{
-			CListBox1.Items.Add((object)((TextBox)AddBoxF1).Text);
-			((TextBox)AddBoxF1).Text = "";
+			CListBox1.Items.Add(AddBoxF1.Text);
+			AddBoxF1.Text = "";
 		}
 
 		private void AddBoxF1_KeyDown(object sender, KeyEventArgs e)
 		{
 			if (e.KeyCode == Keys.Return && AddButton1.Enabled)
 			{
-				CListBox1.Items.Add((object)((TextBox)AddBoxF1).Text);
-				((TextBox)AddBoxF1).Text = "";
+				CListBox1.Items.Add(AddBoxF1.Text);
+				AddBoxF1.Text = "";
 			}
 		}
 
@@ -732,14 +732,14 @@ namespace ZeroDomains
 
 		private void DefaultTLDsToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			CListBox1.Items.Add((object)"com");
-			CListBox1.Items.Add((object)"net");
-			CListBox1.Items.Add((object)"info");
-			CListBox1.Items.Add((object)"org");
-			CListBox1.Items.Add((object)"gov");
-			CListBox1.Items.Add((object)"tv");
-			CListBox1.Items.Add((object)"biz");
-			CListBox1.Items.Add((object)"edu");
+			CListBox1.Items.Add("com");
+			CListBox1.Items.Add("net");
+			CListBox1.Items.Add("info");
+			CListBox1.Items.Add("org");
+			CListBox1.Items.Add("gov");
+			CListBox1.Items.Add("tv");
+			CListBox1.Items.Add("biz");
+			CListBox1.Items.Add("edu");
 		}
 
 		private void CheckBox1_CheckedChanged(object sender, EventArgs e)
@@ -802,13 +802,13 @@ namespace ZeroDomains
 				checked
 				{
 					int num2 = 1;
-					int num3 = Conversions.ToInteger(StringModule1.CountFields(Settings.SavedTLDs, ","));
+					int num3 = StringModule1.CountFields(Settings.SavedTLDs, ",");
 					int num4 = num2;
 					while (true)
 					{
 						if (num4 <= num3)
 						{
-							CListBox1.Items.Add((object)StringModule1.NthField(Settings.SavedTLDs, ",", num4));
+							CListBox1.Items.Add(StringModule1.NthField(Settings.SavedTLDs, ",", num4));
 							if (num4 == num3)
 							{
 								break;
@@ -831,13 +831,13 @@ namespace ZeroDomains
 				checked
 				{
 					int num2 = 1;
-					int num3 = Conversions.ToInteger(StringModule1.CountFields(Settings.SavedTLDs, ","));
+					int num3 = StringModule1.CountFields(Settings.SavedTLDs, ",");
 					int num4 = num2;
 					while (true)
 					{
 						if (num4 <= num3)
 						{
-							CListBox1.Items.Add((object)StringModule1.NthField(Settings.SavedTLDs, ",", num4));
+							CListBox1.Items.Add(StringModule1.NthField(Settings.SavedTLDs, ",", num4));
 							if (num4 == num3)
 							{
 								break;
