@@ -476,19 +476,18 @@ namespace ZeroDomains
 		{
 			checked
 			{
+				int last = ListBox3.Items.Count - 1;
 				int index = 0;
-				int num = ListBox3.Items.Count - 1;
-				int num2 = index;
 				while (true)
 				{
-					if (num2 <= num)
+					if (index <= last)
 					{
-						AutoCollectionT1.Add(Conversions.ToString(ListBox3.Items[num2]));
-						if (num2 == num)
+						AutoCollectionT1.Add(Conversions.ToString(ListBox3.Items[index]));
+						if (index == last)
 						{
 							break;
 						}
-						num2++;
+						index++;
 						continue;
 					}
 					break;
@@ -498,39 +497,39 @@ namespace ZeroDomains
 
 		private void TLDT1_Tick(object sender, EventArgs e)
 		{
-			int num = 0;
+			int duplicates = 0;
 			checked
 			{
 				string text = AddBoxF1.Text;
-				int num2;
-				int num3 = 0;
-				int num4 = 0;
-				int num5 = 0;
+				int longEnough;
+				int validChars = 0;
+				int notListed = 0;
+				int knownTLD = 0;
 				if (Strings.Len(text) >= 2)
 				{
-					num2 = 1;
+					longEnough = 1;
 					if (ValidChars2(text))
 					{
-						num3 = 1;
+						validChars = 1;
 					}
 					else
 					{
-						num3 = 0;
+						validChars = 0;
 					}
-					int num6 = 0;
-					int num7 = ListBox3.Items.Count - 1;
-					int index = num6;
+					int matches = 0;
+					int last = ListBox3.Items.Count - 1;
+					int index = 0;
 					while (true)
 					{
-						if (index <= num7)
+						if (index <= last)
 						{
 							string text2 = Conversions.ToString(ListBox3.Items[index]);
 							if (Operators.CompareString(text2.ToLower(), text.ToLower(), false) == 0)
 							{
-								num6++;
+								matches++;
 								break;
 							}
-							if (index == num7)
+							if (index == last)
 							{
 								break;
 							}
@@ -539,15 +538,15 @@ namespace ZeroDomains
 						}
 						break;
 					}
-					if (num6 >= 1)
+					if (matches >= 1)
 					{
-						num5 = 1;
+						knownTLD = 1;
 					}
 					else
 					{
-						num5 = 0;
+						knownTLD = 0;
 					}
-					if (num3 == 1 & num5 == 1)
+					if (validChars == 1 & knownTLD == 1)
 					{
 						ToolStripStatusLabel2.Visible = false;
 					}
@@ -555,20 +554,20 @@ namespace ZeroDomains
 					{
 						ToolStripStatusLabel2.Visible = true;
 					}
-					num6 = 0;
-					int num8 = CListBox1.Items.Count - 1;
-					int index2 = num6;
+					matches = 0;
+					int last2 = CListBox1.Items.Count - 1;
+					int index2 = 0;
 					string text3;
 					while (true)
 					{
-						if (index2 <= num8)
+						if (index2 <= last2)
 						{
 							text3 = Conversions.ToString(CListBox1.Items[index2]);
 							if (Operators.CompareString(text3.ToLower(), text.ToLower(), false) == 0)
 							{
-								num6++;
+								matches++;
 							}
-							if (index2 == num8)
+							if (index2 == last2)
 							{
 								break;
 							}
@@ -577,24 +576,24 @@ namespace ZeroDomains
 						}
 						break;
 					}
-					if (num6 == 0)
+					if (matches == 0)
 					{
-						num4 = 1;
+						notListed = 1;
 						ToolStripStatusLabel3.Visible = false;
 					}
 					else
 					{
-						num4 = 0;
+						notListed = 0;
 						ToolStripStatusLabel3.Visible = true;
 					}
 				}
 				else
 				{
-					num2 = 0;
+					longEnough = 0;
 					ToolStripStatusLabel2.Visible = false;
 					ToolStripStatusLabel3.Visible = false;
 				}
-				if (num2 == 1 & num3 == 1 & num4 == 1 & num5 == 1)
+				if (longEnough == 1 & validChars == 1 & notListed == 1 & knownTLD == 1)
 				{
 					AddButton1.Enabled = true;
 				}
@@ -604,29 +603,27 @@ namespace ZeroDomains
 				}
 				if (CListBox1.Items.Count > 1)
 				{
-					int num9 = 0;
-					int num10 = CListBox1.Items.Count - 1;
-					int index3 = num9;
+					int last3 = CListBox1.Items.Count - 1;
+					int index3 = 0;
 					while (true)
 					{
-						if (index3 <= num10)
+						if (index3 <= last3)
 						{
-							int num11 = 0;
-							int num12 = CListBox1.Items.Count - 1;
-							int index4 = num11;
+							int last4 = CListBox1.Items.Count - 1;
+							int index4 = 0;
 							string text4;
 							string text5;
 							while (true)
 							{
-								if (index4 <= num12)
+								if (index4 <= last4)
 								{
 									text4 = Conversions.ToString(CListBox1.Items[index3]);
 									text5 = Conversions.ToString(CListBox1.Items[index4]);
 									if (Operators.CompareString(text4.ToLower(), text5.ToLower(), false) == 0 && index3 != index4)
 									{
-										num = checked(num + 1);
+										duplicates++;
 									}
-									if (index4 == num12)
+									if (index4 == last4)
 									{
 										break;
 									}
@@ -635,7 +632,7 @@ namespace ZeroDomains
 								}
 								break;
 							}
-							if (index3 == num10)
+							if (index3 == last3)
 							{
 								break;
 							}
@@ -645,7 +642,7 @@ namespace ZeroDomains
 						break;
 					}
 				}
-				if (num >= 2)
+				if (duplicates >= 2)
 				{
 					ToolStripStatusLabel4.Visible = true;
 				}
@@ -748,15 +745,14 @@ namespace ZeroDomains
 			{
 				if (CheckBox1.Checked)
 				{
-					int num = 0;
-					int num2 = CListBox1.Items.Count - 1;
-					int index = num;
+					int last = CListBox1.Items.Count - 1;
+					int index = 0;
 					while (true)
 					{
-						if (index <= num2)
+						if (index <= last)
 						{
 							CListBox1.SetItemChecked(index, true);
-							if (index == num2)
+							if (index == last)
 							{
 								break;
 							}
@@ -767,15 +763,14 @@ namespace ZeroDomains
 					}
 					return;
 				}
-				int num3 = 0;
-				int num4 = CListBox1.Items.Count - 1;
-				int index2 = num3;
+				int last2 = CListBox1.Items.Count - 1;
+				int index2 = 0;
 				while (true)
 				{
-					if (index2 <= num4)
+					if (index2 <= last2)
 					{
 						CListBox1.SetItemChecked(index2, false);
-						if (index2 == num4)
+						if (index2 == last2)
 						{
 							break;
 						}
@@ -801,19 +796,18 @@ namespace ZeroDomains
 				CListBox1.Items.Clear();
 				checked
 				{
-					int num2 = 1;
-					int num3 = StringModule1.CountFields(Settings.SavedTLDs, ",");
-					int num4 = num2;
+					int last = StringModule1.CountFields(Settings.SavedTLDs, ",");
+					int index = 1;
 					while (true)
 					{
-						if (num4 <= num3)
+						if (index <= last)
 						{
-							CListBox1.Items.Add(StringModule1.NthField(Settings.SavedTLDs, ",", num4));
-							if (num4 == num3)
+							CListBox1.Items.Add(StringModule1.NthField(Settings.SavedTLDs, ",", index));
+							if (index == last)
 							{
 								break;
 							}
-							num4++;
+							index++;
 							continue;
 						}
 						break;
@@ -830,19 +824,18 @@ namespace ZeroDomains
 				CListBox1.Items.Clear();
 				checked
 				{
-					int num2 = 1;
-					int num3 = StringModule1.CountFields(Settings.SavedTLDs, ",");
-					int num4 = num2;
+					int last = StringModule1.CountFields(Settings.SavedTLDs, ",");
+					int index = 1;
 					while (true)
 					{
-						if (num4 <= num3)
+						if (index <= last)
 						{
-							CListBox1.Items.Add(StringModule1.NthField(Settings.SavedTLDs, ",", num4));
-							if (num4 == num3)
+							CListBox1.Items.Add(StringModule1.NthField(Settings.SavedTLDs, ",", index));
+							if (index == last)
 							{
 								break;
 							}
-							num4++;
+							index++;
 							continue;
 						}
 						break;
@@ -861,19 +854,18 @@ namespace ZeroDomains
 				string text = "";
 				checked
 				{
-					int num = 0;
-					int num2 = CListBox1.Items.Count - 1;
-					int num3 = num;
+					int last = CListBox1.Items.Count - 1;
+					int index = 0;
 					while (true)
 					{
-						if (num3 <= num2)
+						if (index <= last)
 						{
-							text = Conversions.ToString(Operators.AddObject(Operators.AddObject(text, CListBox1.Items[num3]), ","));
-							if (num3 == num2)
+							text = Conversions.ToString(Operators.AddObject(Operators.AddObject(text, CListBox1.Items[index]), ","));
+							if (index == last)
 							{
 								break;
 							}
-							num3++;
+							index++;
 							continue;
 						}
 						break;
