@@ -696,7 +696,7 @@ namespace ZeroDomains
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = WhoBoxF1b_TextChanged;
+				EventHandler value2 = WhoBoxF1_TextChanged;
 				if (_WhoBoxF1 != null)
 				{
 					_WhoBoxF1.TextChanged -= value2;
@@ -945,7 +945,7 @@ namespace ZeroDomains
 			{
 				timeout = 500;
 			}
-			AutoCompelete1();
+			AutoComplete1();
 			AddBoxF1.AutoCompleteCustomSource = AutoCollectionT1;
 			NewToolStripMenuItem.Enabled = false;
 			SaveToolStripMenuItem.Enabled = false;

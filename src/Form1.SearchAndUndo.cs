@@ -601,7 +601,7 @@ namespace ZeroDomains
             }
         }
 
-        private void WhoBoxF1b_TextChanged(object sender, EventArgs e)
+        private void WhoBoxF1_TextChanged(object sender, EventArgs e)
         {
             if (!TextchangeFlagZ3)
             {
@@ -622,7 +622,7 @@ namespace ZeroDomains
         {
             try
             {
-                int iI = 0;
+                int iUndoEnabled = 0;
 
                 if (NameBoxF1.Focused)
                 {
@@ -635,7 +635,7 @@ namespace ZeroDomains
                         {
                             UndoToolStripMenuItem.Enabled = true;
                             UndoToolStripMenuItem1.Enabled = true;
-                            iI += 1;
+                            iUndoEnabled += 1;
                         }
                     }
                 }
@@ -650,7 +650,7 @@ namespace ZeroDomains
                         {
                             UndoToolStripMenuItem.Enabled = true;
                             UndoToolStripMenuItem1.Enabled = true;
-                            iI += 1;
+                            iUndoEnabled += 1;
                         }
                     }
                 }
@@ -665,12 +665,12 @@ namespace ZeroDomains
                         {
                             UndoToolStripMenuItem.Enabled = true;
                             UndoToolStripMenuItem1.Enabled = true;
-                            iI += 1;
+                            iUndoEnabled += 1;
                         }
                     }
                 }
 
-                if (iI == 0)
+                if (iUndoEnabled == 0)
                 {
                     UndoToolStripMenuItem.Enabled = false;
                     UndoToolStripMenuItem1.Enabled = false;
@@ -682,14 +682,14 @@ namespace ZeroDomains
                 UndoToolStripMenuItem1.Enabled = false;
             }
 
-            int iJ = 0;
+            int iRedoEnabled = 0;
             if (NameBoxF1.Focused)
             {
                 if (TextPossitionZ1 < UndoPossitionZ1)
                 {
                     RedoToolStripMenuItem.Enabled = true;
                     RedoToolStripMenuItem1.Enabled = true;
-                    iJ += 1;
+                    iRedoEnabled += 1;
                 }
             }
             else if (AddBoxF1.Focused)
@@ -698,7 +698,7 @@ namespace ZeroDomains
                 {
                     RedoToolStripMenuItem.Enabled = true;
                     RedoToolStripMenuItem1.Enabled = true;
-                    iJ += 1;
+                    iRedoEnabled += 1;
                 }
             }
             else if (WhoBoxF1.Focused)
@@ -707,11 +707,11 @@ namespace ZeroDomains
                 {
                     RedoToolStripMenuItem.Enabled = true;
                     RedoToolStripMenuItem1.Enabled = true;
-                    iJ += 1;
+                    iRedoEnabled += 1;
                 }
             }
 
-            if (iJ == 0)
+            if (iRedoEnabled == 0)
             {
                 RedoToolStripMenuItem.Enabled = false;
                 RedoToolStripMenuItem1.Enabled = false;

@@ -472,7 +472,7 @@ namespace ZeroDomains
 			return t.IndexOfAny(anyOf) < 0;
 		}
 
-		public void AutoCompelete1()
+		public void AutoComplete1()
 		{
 			checked
 			{
